@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -8,9 +10,23 @@ namespace Shaftbenderv10
 {
     public partial class Form1 : Form
     {
+        private int selected = -1;  // index of the selected part in Module1.Parts, -1 for none
+
         public Form1()
         {
             InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            Index_Picker.SelectedIndex = 0;
+        }
+
+        private void Materials_send_Click(object sender, EventArgs e)
+        {
+            Module1.E = Module1.ParseValue(materials_E.Text);
+            Module1.ro = Module1.ParseValue(materials_Ro.Text);
+            Module1.Omega = Module1.ParseValue(materials_Omega.Text);
         }
 
         // ____________ Určenie charakteru hriadeľa _________________________________________
@@ -183,7 +199,7 @@ namespace Shaftbenderv10
                     Con_prop_dia.Enabled = true; Con_prop_dia.Text = "0";
                     Con_prop_3.Enabled = false; Con_prop_3.Text = ""; Con_prop_label3.Text = "---"; Con_units_label3.Text = "---";
                     Con_prop_4.Enabled = false; Con_prop_4.Text = ""; Con_prop_label4.Text = "---"; Con_units_label4.Text = "---";
-                    Con_prop_5.Enabled = false; Con_prop_5.Text = ""; Con_prop_label5.Text = ""; Con_units_label5.Text = "---";
+                    Con_prop_5.Enabled = false; Con_prop_5.Text = ""; Con_prop_label5.Text = "---"; Con_units_label5.Text = "---";
                     break;
                 case 11: // Rotačný HP s príd hmotou
                     Constructor_partsketch.Image = Image.FromFile("Part11.jpg");
@@ -214,10 +230,108 @@ namespace Shaftbenderv10
         {
             if (Module1.E <= 0) MessageBox.Show("Nedefinovaný Youngov modul.");
             if (Module1.ro <= 0) MessageBox.Show("Nedefinovaná hustota");
-            // Evaluation is unlocked only when both checks pass; a failing check does not disable
-            // the button again if it was unlocked before.
-            if (Module1.E > 0 && Module1.ro > 0)
-                Constructor_btn_Evaluate.Enabled = true;
+            // Evaluation is unlocked only while both checks pass; a failing check locks it again.
+            Constructor_btn_Evaluate.Enabled = Module1.E > 0 && Module1.ro > 0;
+        }
+
+        // ____________ Zostavenie hriadeľa z dielcov ______________________________________
+        private Part ReadPart()
+        {
+            return new Part
+            {
+                Index = Index_Picker.SelectedIndex,
+                L = Module1.ParseValue(Con_prop_lenght.Text),
+                D = Module1.ParseValue(Con_prop_dia.Text),
+                P3 = Module1.ParseValue(Con_prop_3.Text),
+                P4 = Module1.ParseValue(Con_prop_4.Text),
+                P5 = Module1.ParseValue(Con_prop_5.Text)
+            };
+        }
+        private void ShowParts()
+        {
+            while (SB_flp.Controls.Count > 0) SB_flp.Controls[0].Dispose();
+            for (int i = 0; i < Module1.Parts.Count; i++)
+            {
+                Button part = new Button { Size = new Size(120, 60), Tag = i, Text = (i + 1) + ". " + Index_Picker.Items[Module1.Parts[i].Index] };
+                part.Click += Part_Click;
+                SB_flp.Controls.Add(part);
+            }
+            MarkSelected();
+        }
+        private void MarkSelected()
+        {
+            foreach (Control part in SB_flp.Controls)
+                part.BackColor = (int)part.Tag == selected ? Color.LightSkyBlue : SystemColors.Control;
+        }
+        private void Part_Click(object sender, EventArgs e)
+        {
+            selected = (int)((Control)sender).Tag;
+            Part p = Module1.Parts[selected];
+            // The picker's handler resets the inputs, so the values are written after it.
+            Index_Picker.SelectedIndex = p.Index;
+            TextBox[] boxes = { Con_prop_lenght, Con_prop_dia, Con_prop_3, Con_prop_4, Con_prop_5 };
+            double[] values = { p.L, p.D, p.P3, p.P4, p.P5 };
+            for (int k = 0; k < boxes.Length; k++)
+                if (boxes[k].Enabled) boxes[k].Text = values[k].ToString();
+            MarkSelected();
+        }
+        private void Constructor_Add_Click(object sender, EventArgs e)
+        {
+            Module1.Parts.Add(ReadPart());
+            selected = Module1.Parts.Count - 1;
+            ShowParts();
+        }
+        private void Con_pass_values_Click(object sender, EventArgs e)
+        {
+            if (selected < 0) return;
+            Module1.Parts[selected] = ReadPart();
+            ShowParts();
+        }
+        private void Constructor_remove_Click(object sender, EventArgs e)
+        {
+            if (selected < 0) return;
+            Module1.Parts.RemoveAt(selected);
+            selected = -1;
+            ShowParts();
+        }
+        private void Constructor_clear_Click(object sender, EventArgs e)
+        {
+            Module1.Parts.Clear();
+            selected = -1;
+            ShowParts();
+        }
+        private void Constructor_demo_Click(object sender, EventArgs e)
+        {
+            // Two supports with beam pieces, an added mass, a thin disk and a force between them.
+            Module1.Parts = new List<Part>
+            {
+                new Part { Index = 5, P3 = 1e7 },
+                new Part { Index = 2, L = 300, D = 40 },
+                new Part { Index = 6, P3 = 20, P4 = 0.1 },
+                new Part { Index = 3, L = 300, D = 40, P3 = 150, P4 = 5 },
+                new Part { Index = 4, P3 = 500 },
+                new Part { Index = 2, L = 200, D = 40 },
+                new Part { Index = 5, P3 = 1e7 }
+            };
+            selected = -1;
+            ShowParts();
+        }
+
+        // ____________ Výpočet priehybovej čiary a reakcií ________________________________
+        private void Constructor_btn_Evaluate_Click(object sender, EventArgs e)
+        {
+            double[] x, w;
+            double[] reactions = Module1.Compute(out x, out w);
+            var line = Results_chart.Series[0];
+            line.Points.Clear();
+            for (int i = 0; i < x.Length; i++) line.Points.AddXY(x[i] * 1000, w[i] * 1000);
+            Results_chart.Invalidate();
+            textBox_L.Text = string.Join(Environment.NewLine, x.Select(v => v.ToString("0.000000")));
+            textBox_w.Text = string.Join(Environment.NewLine, w.Select(v => v.ToString("0.000000000")));
+            textBox_reaction.Text = string.Join(Environment.NewLine, Module1.Parts
+                .Select((p, i) => p.Index == 5 ? (i + 1) + ". " + Index_Picker.Items[5] + ": R = " + reactions[i].ToString("0.00") + " N" : null)
+                .Where(text => text != null));
+            SB_tabcontrol.SelectedTab = SB_tabpage_Results;
         }
     }
 }
