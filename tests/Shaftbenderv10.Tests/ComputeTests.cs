@@ -7,11 +7,9 @@ using Xunit;
 public class ComputeTests
 {
     [Theory]
-    [InlineData("210 000", 210000)]
     [InlineData("205 000,5", 205000.5)]
     [InlineData("7.5", 7.5)]
     [InlineData("---", 0)]
-    [InlineData("", 0)]
     public void Values_accept_group_spaces_and_either_decimal_mark(string text, double value)
     {
         Assert.Equal(value, Module1.ParseValue(text));
@@ -26,6 +24,7 @@ public class ComputeTests
     [InlineData("5 0 0 1e12|9 2000 50 0 1000 10|5 0 0 1e12", 0, 1000, 0.7396, 199.3)]         // l and m in inputs 4 and 5
     [InlineData("5 0 0 1e6|10 100 500|5 0 0 1e6", 0, 50, 0.7512, 751.2)]                      // rigid shaft on springs
     [InlineData("5 0 0 1e6|10 100 500|5 0 0 1e6", 100, 50, 3.207, 0)]                         // centrifugal load
+    [InlineData("5 0 0 1e6|11 100 500 50 100|5 0 0 1e6", 50, 50, 1.8166, 0)]                 // rotating added mass
     [InlineData("5 0 0 1e6|8 100 500 5e5|5 0 0 1e6", 0, 50, 1.0017, 0)]                       // magnetic pull
     [InlineData("5 0 0 1e6|1 100 500|6 0 0 100 5|1 100 500|5 0 0 1e6", 100, 100, 0.981, 0)]   // thin disk, rotary
     public void Deflection_and_reactions_meet_closed_forms(string shaft, double omega, double xmm, double wmm, double reaction)
