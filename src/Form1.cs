@@ -328,9 +328,9 @@ namespace Shaftbenderv10
             Results_chart.Invalidate();
             textBox_L.Text = string.Join(Environment.NewLine, x.Select(v => v.ToString("0.000000")));
             textBox_w.Text = string.Join(Environment.NewLine, w.Select(v => v.ToString("0.000000000")));
-            textBox_reaction.Text = string.Join(Environment.NewLine, Module1.Parts
-                .Select((p, i) => p.Index == 5 ? (i + 1) + ". " + Index_Picker.Items[5] + ": R = " + reactions[i].ToString("0.00") + " N" : null)
-                .Where(text => text != null));
+            textBox_reaction.Text = string.Join(Environment.NewLine, Enumerable.Range(0, Module1.Parts.Count)
+                .Where(i => Module1.Parts[i].Index == 5)
+                .Select(i => (i + 1) + ". " + Index_Picker.Items[5] + ": R = " + reactions[i].ToString("0.00") + " N"));
             SB_tabcontrol.SelectedTab = SB_tabpage_Results;
         }
     }
