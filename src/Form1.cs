@@ -103,12 +103,12 @@ namespace Shaftbenderv10
         {
             // Each case sets which of the five inputs the element type uses, with its label and
             // unit, and resets enabled inputs to zero and disabled ones to empty or three dashes.
+            Image previous = Constructor_partsketch.Image;
             switch (Index_Picker.SelectedIndex)
             {
                 case 0:  // Nedefinovaný 
                     // Image.FromFile reads from a path relative to the working directory and
-                    // throws if the file is missing; the previous image is replaced without being
-                    // disposed.
+                    // throws if the file is missing; the previous image is disposed once replaced.
                     Constructor_partsketch.Image = Image.FromFile("Part0.jpg");
                     Con_prop_lenght.Enabled = false; Con_prop_lenght.Text = "";
                     Con_prop_dia.Enabled = false; Con_prop_dia.Text = "";
@@ -214,12 +214,13 @@ namespace Shaftbenderv10
                     Con_prop_lenght.Enabled = true; Con_prop_lenght.Text = "0";
                     Con_prop_dia.Enabled = true; Con_prop_dia.Text = "0";
                     Con_prop_3.Enabled = true; Con_prop_3.Text = "0"; Con_prop_label3.Text = "Cm"; Con_units_label3.Text = "N/m";
-                    Con_prop_4.Enabled = true; Con_prop_4.Text = "0"; Con_prop_label4.Text = "l"; Con_units_label4.Text = "mm";
-                    Con_prop_5.Enabled = true; Con_prop_5.Text = "0"; Con_prop_label5.Text = "m"; Con_units_label5.Text = "kg";
+                    Con_prop_4.Enabled = false; Con_prop_4.Text = ""; Con_prop_label4.Text = "---"; Con_units_label4.Text = "---";
+                    Con_prop_5.Enabled = false; Con_prop_5.Text = ""; Con_prop_label5.Text = "---"; Con_units_label5.Text = "---";
                     break;
                 default:
                     break;
             }
+            if (previous != Constructor_partsketch.Image) previous?.Dispose();
 
         }
         /// <summary>

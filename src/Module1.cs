@@ -69,7 +69,7 @@ namespace Shaftbenderv10
                          + (p.Index >= 10 ? ro * A * om2 : 0);
                 double l = 0, m = 0;
                 if (p.Index == 3 || p.Index == 11) { l = p.P3 / 1000; m = p.P4; }
-                if (p.Index == 9 || p.Index == 12) { l = p.P4 / 1000; m = p.P5; }
+                if (p.Index == 9) { l = p.P4 / 1000; m = p.P5; }
                 SortedSet<double> steps = new SortedSet<double>(Enumerable.Range(1, 20).Select(j => L * j / 20));
                 if (l > 0 && l < L && steps.All(s => Math.Abs(s - l) > 1e-9)) steps.Add(l);
                 double x0 = X[last];
