@@ -187,9 +187,9 @@ namespace Shaftbenderv10
                     Con_prop_lenght.Enabled = true; Con_prop_lenght.Text = "0";
                     Con_prop_dia.Enabled = true; Con_prop_dia.Text = "0";
                     Con_prop_3.Enabled = true; Con_prop_3.Text = "0"; Con_prop_label3.Text = "Cm"; Con_units_label3.Text = "N/m";
-                    // For the mass types with magnetic pull the extra length and mass move to
-                    // inputs 4 and 5 because input 3 holds Cm, unlike type 3 where they sit in
-                    // inputs 3 and 4.
+                    // For the mass type with magnetic pull and added mass the extra length and
+                    // mass move to inputs 4 and 5 because input 3 holds Cm, unlike type 3 where
+                    // they sit in inputs 3 and 4.
                     Con_prop_4.Enabled = true; Con_prop_4.Text = "0"; Con_prop_label4.Text = "l"; Con_units_label4.Text = "mm";
                     Con_prop_5.Enabled = true; Con_prop_5.Text = "0"; Con_prop_label5.Text = "m"; Con_units_label5.Text = "kg";
                     break;
