@@ -858,11 +858,6 @@ namespace Shaftbenderv10 {
       this.ResumeLayout(false);
     }
 
-    /// <summary>
-    /// The index order of the Index_Picker items is the element type code that
-    /// Index_Picker_SelectedIndexChanged switches on, so inserting or reordering items shifts every
-    /// case below it.
-    /// </summary>
     private System.Windows.Forms.TabControl SB_tabcontrol;
     private System.Windows.Forms.TabPage SB_tabpage_Materials;
     private System.Windows.Forms.TabPage SB_tabpage_Constructor;
@@ -916,6 +911,11 @@ namespace Shaftbenderv10 {
     private System.Windows.Forms.Button Constructor_Add;
     private System.Windows.Forms.Button Con_pass_values;
     private System.Windows.Forms.Label label12;
+    /// <summary>
+    /// The index order of the Index_Picker items is the element type code that
+    /// Index_Picker_SelectedIndexChanged switches on, so inserting or reordering items shifts every
+    /// case below it.
+    /// </summary>
     private System.Windows.Forms.ComboBox Index_Picker;
     private System.Windows.Forms.Button Constructor_Remove;
     private System.Windows.Forms.GroupBox SB_Materials_groupBox3;
